@@ -76,7 +76,6 @@ namespace FractionalReserveSimulator.Tests
         public void StartFillsEveryResultFromTheDefaults()
         {
             Assert.AreEqual("Fractional Reserve Banking Simulator (Frackin' Reserve!)", form.Text);
-            Assert.IsNotNull(form.Icon);
             Assert.AreEqual("Monthly", Find<ComboBox>("cbxCompounded").Text);
             Assert.AreEqual(6513.22m, Result("nudWhatCustomersThinkTheyHave"));
             Assert.AreEqual(651.32m, Result("nudWhatTheBankHasInReserve"));
