@@ -201,7 +201,10 @@ border-bottom-right-radius:25px}
             double realPrincipal = Convert.ToDouble(nudWhatTheBankHasLoanedOut.Value);
             // Example: 1000 at 0.05 monthly for 10 years gives 1000 * (1 + 0.05/12)^120 = about
             // 1647.01, so the interest is 647.01.
-            double realTotalWithInterest = realPrincipal * Math.Pow((1.0 + realInterstRate), realTime);
+            // 1 + r/n keeps little of r/n when n is large (by the tick, r/n is near 1e-16), so the
+            // power is taken as e^(nt * ln(1 + r/n)), with ln(1 + r/n) rebuilt from the rounded sum.
+            double onePlusRate = 1.0 + realInterstRate;
+            double realTotalWithInterest = realPrincipal * Math.Exp(realTime * (onePlusRate == 1.0 ? realInterstRate : Math.Log(onePlusRate) * realInterstRate / (onePlusRate - 1.0)));
             // Every value assigned here must lie within the control's Minimum and Maximum, or
             // NumericUpDown throws.
             nudTotalInterest.Value = Convert.ToDecimal(realTotalWithInterest) - nudWhatTheBankHasLoanedOut.Value;
@@ -393,7 +396,9 @@ border-bottom-right-radius:25px}
 
             // = A( 1 + {(r/n)}^{(nt)} )
             double realPrincipal = Convert.ToDouble(principal);
-            double realTotalWithInterest = realPrincipal * Math.Pow((1.0 + realInterstRate), realTime);
+            // As in DoInterest, so the tick's tiny rate per period is not lost to rounding.
+            double onePlusRate = 1.0 + realInterstRate;
+            double realTotalWithInterest = realPrincipal * Math.Exp(realTime * (onePlusRate == 1.0 ? realInterstRate : Math.Log(onePlusRate) * realInterstRate / (onePlusRate - 1.0)));
             decimal DoInterest = Convert.ToDecimal(realTotalWithInterest) - principal;
             return DoInterest;
         }

@@ -120,6 +120,10 @@ namespace FractionalReserveSimulator.Tests
             Assert.AreEqual(1106.39m, Result("nudTotalInterest"));
             Assert.AreEqual(2816.39m, Result("nudTotalInterestAndPrincipal"));
 
+            // By the tick is all but continuous: 1710 * (e^0.5 - 1).
+            Find<ComboBox>("cbxCompounded").SelectedIndex = 6;
+            Assert.AreEqual(1109.31m, Result("nudTotalInterest"));
+
             Find<ComboBox>("cbxCompounded").SelectedIndex = 0;
             Assert.AreEqual(1075.41m, Result("nudTotalInterest"));
 
