@@ -399,8 +399,7 @@ border-bottom-right-radius:25px}
             // As in DoInterest, so the tick's tiny rate per period is not lost to rounding.
             double onePlusRate = 1.0 + realInterstRate;
             double realTotalWithInterest = realPrincipal * Math.Exp(realTime * (onePlusRate == 1.0 ? realInterstRate : Math.Log(onePlusRate) * realInterstRate / (onePlusRate - 1.0)));
-            decimal DoInterest = Convert.ToDecimal(realTotalWithInterest) - principal;
-            return DoInterest;
+            return Convert.ToDecimal(realTotalWithInterest) - principal;
         }
         #endregion
     }
