@@ -184,7 +184,7 @@ border-bottom-right-radius:25px}
                     break;
                 case 6:
                     // The tooltip gives 10,000,000 ticks per second.
-                    calcsPerYear = (365.25 * 24 * 60 * 60 * (double)10000000); // 315,576,000,000,000
+                    calcsPerYear = (365.25 * 24 * 60 * 60 * TimeSpan.TicksPerSecond); // 315,576,000,000,000
                     break;
                 default:
                     calcsPerYear = 12;
@@ -381,7 +381,7 @@ border-bottom-right-radius:25px}
                     calcsPerYear = (365.25 * 24 * 60 * 60); // 31,557,600
                     break;
                 case 6:
-                    calcsPerYear = (365.25 * 24 * 60 * 60 * (double)10000000); // 315,576,000,000,000
+                    calcsPerYear = (365.25 * 24 * 60 * 60 * TimeSpan.TicksPerSecond); // 315,576,000,000,000
                     break;
                 default:
                     calcsPerYear = 12;
