@@ -201,10 +201,7 @@ border-bottom-right-radius:25px}
             double realPrincipal = Convert.ToDouble(nudWhatTheBankHasLoanedOut.Value);
             // Example: 1000 at 0.05 monthly for 10 years gives 1000 * (1 + 0.05/12)^120 = about
             // 1647.01, so the interest is 647.01.
-            // 1 + r/n keeps little of r/n when n is large (by the tick, r/n is near 1e-16), so the
-            // power is taken as e^(nt * ln(1 + r/n)), with ln(1 + r/n) rebuilt from the rounded sum.
-            double onePlusRate = 1.0 + realInterstRate;
-            double realTotalWithInterest = realPrincipal * Math.Exp(realTime * (onePlusRate == 1.0 ? realInterstRate : Math.Log(onePlusRate) * realInterstRate / (onePlusRate - 1.0)));
+            double realTotalWithInterest = realPrincipal * CompoundFactor(realInterstRate, realTime);
             // Every value assigned here must lie within the control's Minimum and Maximum, or
             // NumericUpDown throws.
             nudTotalInterest.Value = Convert.ToDecimal(realTotalWithInterest) - nudWhatTheBankHasLoanedOut.Value;
@@ -396,10 +393,19 @@ border-bottom-right-radius:25px}
 
             // = A( 1 + {(r/n)}^{(nt)} )
             double realPrincipal = Convert.ToDouble(principal);
-            // As in DoInterest, so the tick's tiny rate per period is not lost to rounding.
-            double onePlusRate = 1.0 + realInterstRate;
-            double realTotalWithInterest = realPrincipal * Math.Exp(realTime * (onePlusRate == 1.0 ? realInterstRate : Math.Log(onePlusRate) * realInterstRate / (onePlusRate - 1.0)));
+            double realTotalWithInterest = realPrincipal * CompoundFactor(realInterstRate, realTime);
             return Convert.ToDecimal(realTotalWithInterest) - principal;
+        }
+
+        /// <summary>
+        /// (1 + rate)^periods for DoInterest and DoInterestP. 1 + rate keeps little of a tiny rate
+        /// (by the tick it is near 1e-16), so the power is taken as e^(periods * ln(1 + rate)),
+        /// with ln(1 + rate) rebuilt from the rounded sum.
+        /// </summary>
+        private static double CompoundFactor(double ratePerPeriod, double periods)
+        {
+            double onePlusRate = 1.0 + ratePerPeriod;
+            return Math.Exp(periods * (onePlusRate == 1.0 ? ratePerPeriod : Math.Log(onePlusRate) * ratePerPeriod / (onePlusRate - 1.0)));
         }
         #endregion
     }
